@@ -1,0 +1,9 @@
+namespace Selmevex.Core.Framework.Interfaces.Utility.Math
+{
+	/// <summary>
+	/// A bounding box around occurrences in the scene.
+	/// </summary>
+	public class BBox
+	{
+	}
+}
