@@ -389,11 +389,10 @@ namespace Selmevex.Core.Component.Render.Interfaces
 
         #region IProcessRenderSettings
         /// <summary>
-        /// Settings are read and written as one RenderSettings object. The setter's parameter is
-        /// named inViewStyleMode but has the RenderSettings type.
+        /// Settings are read and written as one RenderSettings object.
         /// </summary>
         RenderSettings GetRenderSettings();
-        void SetRenderSettings(RenderSettings inViewStyleMode);
+        void SetRenderSettings(RenderSettings inRenderSettings);
         #endregion
 
         #region IProcessSelection3d
