@@ -306,7 +306,7 @@ namespace Selmevex.Core.Component.Render.Interfaces
 
 		/// <summary>
 		/// When showOnTop is true, this forces the part occurrence (and possibly all body occurrences that 
-		/// have a different owner as determined by IncludeBodyOccurrencesWithPartOccurrencesWhenApplyingShowMethod)
+		/// have a different owner as determined by IncludeBodyOccurrencesWithPartOccurrencesWhenApplyingShow)
 		/// to have its show on top value set to true.  
 		/// When showOnTop is false, this forces the part occurrence to have its show on top value setting
 		/// to that of its owning assembly.

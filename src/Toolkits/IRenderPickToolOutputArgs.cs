@@ -5,7 +5,7 @@ using Selmevex.Core.Framework.Interfaces.Utility;
 namespace Selmevex.Core.Component.Render.Interfaces.Toolkits
 {
     /// <summary>
-    /// The output from the relevant PickObJect method when calling the <see cref="IRenderToolkit.RenderTarget"/>.
+    /// The output from the relevant PickObject method when calling the <see cref="IRenderToolkit.RenderTarget"/>.
     /// </summary>
     public interface IRenderPickToolOutputArgs : IOutputArgs
     {
